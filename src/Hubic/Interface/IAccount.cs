@@ -74,9 +74,9 @@ namespace Telmeria.Hubic.Interface
         /// Move a directory or a file remotly.
         /// </summary>
         /// <param name="source">File/directory to move.</param>
-        /// <param name="destinatio">Target location. </param>
-        /// <param name="cancelTokenn">A cancellation token to provide cancellation</param>
-        void Move(IStorableObject source, IStorableObject destinatio, CancellationToken cancelTokenn);
+        /// <param name="destination">Target location. </param>
+        /// <param name="cancelToken">A cancellation token to provide cancellation</param>
+        void Move(IStorableObject source, IStorableObject destination, CancellationToken cancelToken);
 
         // -- << Mkdir >>
         /// <summary>
