@@ -1,4 +1,5 @@
 using Telmeria.Hubic.Interface;
+using Telmeria.Hubic.Interface.Constant;
 
 namespace Telmeria.Hubic.Interface
 {
@@ -28,7 +29,7 @@ namespace Telmeria.Hubic.Interface
             Size = size;
             // A folder always gets the directory content type, even if contentType is given,
             // because Folder is derived from MimeType and would otherwise be false.
-            MimeType = folder ? "application/directory" : contentType;
+            MimeType = folder ? Backend.DIRECTORY_CONTENT_TYPE : contentType;
         }
 
         /// <summary>
@@ -55,7 +56,7 @@ namespace Telmeria.Hubic.Interface
         /// <summary>
         /// True if the object is a directory.
         /// </summary>
-        public bool Folder { get { return MimeType == "application/directory"; } }
+        public bool Folder { get { return MimeType == Backend.DIRECTORY_CONTENT_TYPE; } }
 
         /// <summary>
         /// The content type of this object. For Container it might be null (ie, for a non existing container or a container
