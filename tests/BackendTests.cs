@@ -14,7 +14,7 @@ namespace Tests
     public class BackendTests
     {
         /// <summary>
-        /// J5: the last-sync key is the prefix followed by the host name in lower case.
+        /// The last-sync key is the prefix followed by the host name in lower case.
         /// </summary>
         [Fact]
         public void LastSyncKeyNamesThisMachine()

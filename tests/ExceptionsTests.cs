@@ -13,7 +13,7 @@ namespace Tests
     public class ExceptionsTests
     {
         /// <summary>
-        /// J7: an UnrecoverableError made from another exception keeps its messages and holds it; no localized message gives null.
+        /// An UnrecoverableError made from another exception keeps its messages and holds it; no localized message gives null.
         /// </summary>
         [Fact]
         public void UnrecoverableErrorWrapsAnotherError()

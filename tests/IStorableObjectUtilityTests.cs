@@ -21,7 +21,7 @@ namespace Tests
         }
 
         /// <summary>
-        /// J2: the full path is the container name in braces followed by the relative path.
+        /// The full path is the container name in braces followed by the relative path.
         /// </summary>
         [Fact]
         public void GetFullPathPutsContainerBeforePath()
@@ -31,7 +31,7 @@ namespace Tests
         }
 
         /// <summary>
-        /// J3: the root encloses all but itself, a folder encloses its sub paths only, a file nothing, and containers are compared by name.
+        /// The root encloses all but itself, a folder encloses its sub paths only, a file nothing, and containers are compared by name.
         /// </summary>
         [Fact]
         public void IsParentOfFollowsPathAndContainerName()
@@ -52,7 +52,7 @@ namespace Tests
         }
 
         /// <summary>
-        /// J4: an object is complete only with a hash, a size of zero or more and a content type.
+        /// An object is complete only with a hash, a size of zero or more and a content type.
         /// </summary>
         [Fact]
         public void IsCompleteNeedsHashSizeAndMimeType()

@@ -15,7 +15,7 @@ namespace Tests
     public class MiscellaneousTests
     {
         /// <summary>
-        /// J6: the configuration folder is the program name under the application-data folder, and it exists once read.
+        /// The configuration folder is the program name under the application-data folder, and it exists once read.
         /// </summary>
         [Fact]
         public void ConfDirectoryIsCreatedUnderApplicationData()

@@ -14,7 +14,7 @@ namespace Tests
     public class StorableObjectDescriptorTests
     {
         /// <summary>
-        /// J1: a folder always gets the directory content type; a file keeps the given one, else octet-stream, size -1 and no hash.
+        /// A folder always gets the directory content type; a file keeps the given one, else octet-stream, size -1 and no hash.
         /// </summary>
         [Fact]
         public void DescribesFoldersAndFiles()

@@ -13,7 +13,7 @@ namespace Tests
     public class WebServiceExceptionTests
     {
         /// <summary>
-        /// J8: the exception keeps its status and prints it before the message.
+        /// The exception keeps its status and prints it before the message.
         /// </summary>
         [Fact]
         public void ToStringShowsStatusAndMessage()
